@@ -868,7 +868,6 @@ namespace DorbeZa
             // 
             // serialPort1
             // 
-            this.serialPort1.ReceivedBytesThreshold = 100;
             // 
             // groupBox3
             // 

@@ -25,7 +25,7 @@ namespace DorbeZa
 			
 			// The mode is set before initalStartupConditions and updateModeLabel, so both see the
 			// read-configuration mode from the start.
-			operationMode = OperationMode.READ_CONFIGURATION;
+			operationMode = OPERATION_MODE_OFFLINE;
 			initalStartupConditions();
 			updateModeLabel();
 		}
@@ -403,13 +403,13 @@ namespace DorbeZa
 
 				// A modem type other than these two leaves the connection configs as they are.
 				// setConfigDefaults handles that case differently.
-				if (currentBridgeModel.internalModemType == Constants.ModemType.CDMA_EVDO)
+				if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO)
 				{
 					setDefaultConnectionConfigEVDO(1);
 					setDefaultConnectionConfigEVDO(2);
 					setDefaultConnectionConfigEVDO(3);
 				}
-				else if (currentBridgeModel.internalModemType == Constants.ModemType.GSM_CDMA)
+				else if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA)
 				{
 					setDefaultConnectionConfig(1);
 					setDefaultConnectionConfig(2);
@@ -438,17 +438,17 @@ namespace DorbeZa
 		{
 			switch (currentBridgeModel.internalModemType)
 			{
-				case Constants.ModemType.CDMA_EVDO:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO:
 					setDefaultConnectionConfigEVDO(1);
 					setDefaultConnectionConfigEVDO(2);
 					setDefaultConnectionConfigEVDO(3);
 					break;
-				case Constants.ModemType.GSM_CDMA:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA:
 					setDefaultConnectionConfig(1);
 					setDefaultConnectionConfig(2);
 					setDefaultConnectionConfig(3);
 					break;
-				case Constants.ModemType.NONE:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_NONE:
 				// Any unknown modem type gets the same defaults as GSM_CDMA.
 				default:
 					setDefaultConnectionConfig(1);
@@ -466,14 +466,14 @@ namespace DorbeZa
 
 			switch (currentBridgeModel.internalGPSType)
 			{
-				case Constants.GpsType.NONE:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_NONE:
 					// With no GPS in the model, every profile falls back to a static position.
 					radioButton_posStaticProfile1.Checked = true;
 					radioButton_posStaticProfile2.Checked = true;
 					radioButton_posStaticProfile3.Checked = true;
 					radioButton_posStaticProfile4.Checked = true;
 					break;
-				case Constants.GpsType.MULTI_GPS_GLONASS:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT:
 					radioButton_posRealtimeProfile1.Checked = true;
 					radioButton_posRealtimeProfile2.Checked = true;
 					radioButton_posRealtimeProfile3.Checked = true;
@@ -496,15 +496,15 @@ namespace DorbeZa
 				{
 					// The order of setDefaultFWChannels and setDefaultChannels differs between
 					// radio types. Keep each branch's order when editing it.
-					case Constants.RadioType.MICROHARD:
+					case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_900:
 						setDefaultFWChannels();
 						setDefaultChannels();
 						break;
-					case Constants.RadioType.DTC:
+					case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF:
 						setDefaultChannels();
 						setDefaultFWChannels();
 						break;
-					case Constants.RadioType.NONE:
+					case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_NONE:
 					default:
 						setDefaultFWChannels();
 						setDefaultChannels();
@@ -704,24 +704,24 @@ namespace DorbeZa
 			comboBox_FECModeChannel8.Enabled = false;
 
 			//Set Channel Defaults
-			setupChannelSelection(1, Constants.RadioType.DTC);
-			setupChannelSelection(2, Constants.RadioType.DTC);
-			setupChannelSelection(3, Constants.RadioType.DTC);
-			setupChannelSelection(4, Constants.RadioType.DTC);
-			setupChannelSelection(5, Constants.RadioType.DTC);
-			setupChannelSelection(6, Constants.RadioType.DTC);
-			setupChannelSelection(7, Constants.RadioType.DTC);
-			setupChannelSelection(8, Constants.RadioType.DTC);
+			setupChannelSelection(1, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			setupChannelSelection(2, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			setupChannelSelection(3, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			setupChannelSelection(4, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			setupChannelSelection(5, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			setupChannelSelection(6, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			setupChannelSelection(7, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			setupChannelSelection(8, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
 
 			//Frequency
-			comboBox_channel1Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, Constants.RadioType.DTC);
-			comboBox_channel2Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, Constants.RadioType.DTC);
-			comboBox_channel3Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, Constants.RadioType.DTC);
-			comboBox_channel4Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, Constants.RadioType.DTC);
-			comboBox_channel5Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, Constants.RadioType.DTC);
-			comboBox_channel6Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, Constants.RadioType.DTC);
-			comboBox_channel7Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, Constants.RadioType.DTC);
-			comboBox_channel8Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, Constants.RadioType.DTC);
+			comboBox_channel1Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			comboBox_channel2Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			comboBox_channel3Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			comboBox_channel4Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			comboBox_channel5Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			comboBox_channel6Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			comboBox_channel7Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
+			comboBox_channel8Freq.SelectedIndex = getFrequencyIndex(DEFAULT_CHANNEL_FREQUENCY, RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF);
 		}
 	}
 }

@@ -254,19 +254,19 @@ public partial class MainForm : Form
         // the channels tab for UHF, and neither for none or an unknown type.
         switch (model.internalRadioType)
         {
-        case RTKBridgeConfigParameters.RadioType.InternalNone : 
+        case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_NONE : 
             {
                 tabPage_900.Enabled = false;
                 tabPage_channels.Enabled = false;
                 break;
             }
-        case RTKBridgeConfigParameters.RadioType.InternalGSR900 : 
+        case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_900 : 
             { 
                 tabPage_channels.Enabled = false;
                 tabPage_900.Enabled = true;
                 break;
             }
-        case RTKBridgeConfigParameters.RadioType.InternalUHF : 
+        case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF : 
             { 
                 tabPage_900.Enabled = false;
                 tabPage_channels.Enabled = true;
@@ -284,7 +284,7 @@ public partial class MainForm : Form
         // modem type not listed here, the enabled states are left as they were.
         switch (model.internalModemType)
         {
-        case RTKBridgeConfigParameters.ModemType.InternalHSPAModem:
+        case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA:
             {
                 tabPage_connectionConfig1.Enabled = true;
                 tabPage_connectionConfig2.Enabled = true;
@@ -339,7 +339,7 @@ public partial class MainForm : Form
 
         // For EVDO only connection config 1 stays usable. Configs 2 and 3, the APN boxes, PIN
         // controls and profile selectors are all turned off.
-        case RTKBridgeConfigParameters.ModemType.InternalEVDOModem:
+        case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO:
             {
                 tabPage_connectionConfig2.Enabled = false;
                 tabPage_connectionConfig3.Enabled = false;
@@ -401,7 +401,7 @@ public partial class MainForm : Form
         // Real-time position radio buttons are offered only when the model has an internal GPS.
         switch (model.internalGPSType)
         {
-            case RTKBridgeConfigParameters.GPSType.GPSNone:
+            case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_NONE:
                 {
                     radioButton_posRealtimeProfile1.Enabled = false;
                     radioButton_posRealtimeProfile2.Enabled = false;
@@ -409,7 +409,7 @@ public partial class MainForm : Form
                     radioButton_posRealtimeProfile4.Enabled = false;
                     break;
                 }
-            case RTKBridgeConfigParameters.GPSType.GPSInternal:
+            case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT:
                 {
                     radioButton_posRealtimeProfile1.Enabled = true;
                     radioButton_posRealtimeProfile2.Enabled = true;
@@ -473,13 +473,13 @@ public partial class MainForm : Form
         {
             switch (currentBridgeModel.internalGPSType)
             {
-                case RTKBridgeConfigParameters.GPSType.GPSNone:
+                case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_NONE:
                     {
                         label_GPSTypeNone.Enabled = true;
                         label_GPSTypeInternal.Enabled = false;
                         break;
                     }
-                case RTKBridgeConfigParameters.GPSType.GPSInternal:
+                case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT:
                     {
                         label_GPSTypeNone.Enabled = false;
                         label_GPSTypeInternal.Enabled = true;
@@ -495,13 +495,13 @@ public partial class MainForm : Form
 
             switch (currentBridgeModel.internalModemType)
             {
-                case RTKBridgeConfigParameters.ModemType.InternalEVDOModem:
+                case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO:
                     {
                         label_ModemTypeEvDo.Enabled = true;
                         label_modemTypeHSPA.Enabled = false;
                         break;
                     }
-                case RTKBridgeConfigParameters.ModemType.InternalHSPAModem:
+                case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA:
                     {
                         label_ModemTypeEvDo.Enabled = false;
                         label_modemTypeHSPA.Enabled = true;
@@ -517,21 +517,21 @@ public partial class MainForm : Form
 
             switch (currentBridgeModel.internalRadioType)
             {
-                case RTKBridgeConfigParameters.RadioType.InternalNone:
+                case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_NONE:
                     {
                         label_RadioTypeNone.Enabled = true;
                         label_RadioTypeUHF.Enabled = false;
                         label_RadioType900.Enabled = false;
                         break;
                     }
-                case RTKBridgeConfigParameters.RadioType.InternalGSR900:
+                case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_900:
                     {
                         label_RadioTypeNone.Enabled = false;
                         label_RadioTypeUHF.Enabled = false;
                         label_RadioType900.Enabled = true;
                         break;
                     }
-                case RTKBridgeConfigParameters.RadioType.InternalUHF:
+                case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF:
                     {
                         label_RadioTypeNone.Enabled = false;
                         label_RadioTypeUHF.Enabled = true;
@@ -566,10 +566,10 @@ public partial class MainForm : Form
         // An operationMode not matched here leaves the status text unchanged.
         switch ( operationMode )
         {
-        case OP_MODE_IDLE: { toolStripStatusLabel_mode.Text = "MODE: Idle"; break; }
-        case OP_MODE_LIVE_STATUS: { toolStripStatusLabel_mode.Text = "MODE: Live Status"; break; }
-        case OP_MODE_CONFIG: { toolStripStatusLabel_mode.Text = "MODE: Online Config"; break; }
-        case OP_MODE_OFFLINE: { toolStripStatusLabel_mode.Text = "MODE: Offline Config"; break; }
+        case OPERATION_MODE_OFFLINE: { toolStripStatusLabel_mode.Text = "MODE: Idle"; break; }
+        case OPERATION_MODE_STATUS: { toolStripStatusLabel_mode.Text = "MODE: Live Status"; break; }
+        case OPERATION_MODE_CONFIG: { toolStripStatusLabel_mode.Text = "MODE: Online Config"; break; }
+        case OPERATION_MODE_OFFLINECONFIG: { toolStripStatusLabel_mode.Text = "MODE: Offline Config"; break; }
         }
     }
 
@@ -777,7 +777,7 @@ public partial class MainForm : Form
                     _theStatusParser.statusUpdateEvent += new newBridgeStatusUpdateHandler(_statusParser_statusUpdateEvent);
                     _theStatusParser.ggaStringEvent += new newGGAStringHandler(_theStatusParser_ggaStringEvent);
                     _theStatusParser.start();
-                    operationMode = OP_MODE_LIVE_STATUS;
+                    operationMode = OPERATION_MODE_STATUS;
                     zeroOutLiveStatusFields();
                     updateModeLabel();
                     groupBox_liveStatus.Enabled = true;
@@ -819,13 +819,13 @@ public partial class MainForm : Form
 
             // Leaving live status needs no confirmation. The parser is shut down before the port
             // is closed, so it stops reading from the port before the port goes away.
-            if (operationMode == OP_MODE_LIVE_STATUS)
+            if (operationMode == OPERATION_MODE_STATUS)
             {
                 pictureBox_liveStatus.Enabled = false;
                 groupBox_liveStatus.Enabled = false;
                 groupBox_bridgeModelInfo.Enabled = false;
 
-                operationMode = OP_MODE_IDLE;
+                operationMode = OPERATION_MODE_OFFLINE;
 
                 if (_theStatusParser != null)
                 {
@@ -846,7 +846,7 @@ public partial class MainForm : Form
                 zeroOutLiveStatusFields();
             }
 
-            else if (operationMode == OP_MODE_CONFIG)
+            else if (operationMode == OPERATION_MODE_CONFIG)
                 {
                     DialogResult result = MessageBox.Show(this, "Bridge will be rebooted.\n\nReally disconnect?", 
                                                                 "Confirm Disconnect",
@@ -854,7 +854,7 @@ public partial class MainForm : Form
                 
                     if (result == DialogResult.OK)
                     {
-                        operationMode = OP_MODE_IDLE;
+                        operationMode = OPERATION_MODE_OFFLINE;
                         tabControl1.Enabled = false;
                         groupBox_bridgeModelInfo.Enabled = false;
 

@@ -72,7 +72,7 @@ namespace DorbeZa
 					// if not, "Abandon" the Load with a messagebox
 
 					bool okToLoad = true;
-					if (operationMode == OP_MODE_ONLINE_CONFIG_MODE)
+					if (operationMode == OPERATION_MODE_CONFIG)
 					{
 						if ((loadedParameters.modelInfo.internalGPSType != currentBridgeModel.internalGPSType) ||
 							(loadedParameters.modelInfo.internalModemType != currentBridgeModel.internalModemType) ||
@@ -87,7 +87,7 @@ namespace DorbeZa
 					if (okToLoad)
 					{
 						// if a config is already on screen, confirm the user wants to overwrite it
-						if ((operationMode == OP_MODE_ONLINE_CONFIG_MODE) || (operationMode == OP_MODE_DOC_ONLY))
+						if ((operationMode == OPERATION_MODE_CONFIG) || (operationMode == OPERATION_MODE_OFFLINECONFIG))
 						{
 							DialogResult confirmation;
 							confirmation = MessageBox.Show(this, "This will overwrite the existing on-screen config.\r\nContinue?",
@@ -114,9 +114,9 @@ namespace DorbeZa
 							populateGUIFromConfig(loadedParameters);
 
 							// if no mode was set yet, a config opened from disk puts us in document-only mode
-							if (operationMode == OP_MODE_NULL)
+							if (operationMode == OPERATION_MODE_OFFLINE)
 							{								
-								operationMode = OP_MODE_DOC_ONLY; 
+								operationMode = OPERATION_MODE_OFFLINECONFIG; 
 							}
 						}
 					}
@@ -141,7 +141,7 @@ namespace DorbeZa
 			DialogResult confirmation;
 
 			// only if we are in onlineconfigmode, include instructions to connect and apply
-			if (operationMode == OP_MODE_ONLINE_CONFIG_MODE)
+			if (operationMode == OPERATION_MODE_CONFIG)
 			{
 				confirmation = MessageBox.Show(
 					"This will reset the ON-SCREEN Config to the Default\n" + 
@@ -233,7 +233,7 @@ namespace DorbeZa
 			configFileStream.WriteLine("-- CHANNEL CONFIGURATION ------------------------------------------------------------");
 			configFileStream.WriteLine("\r\n");
 
-			if (currentBridgeModel.internalRadioType == RADIO_TYPE_FREQ_AGILE)
+			if (currentBridgeModel.internalRadioType == RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF)
 			{
 				configFileStream.WriteLine("      Channel     Frequency       Channel      XMIT          OTA       FEC");
 				configFileStream.WriteLine("         #          (MHz)       Width (kHz)   PWR (mW)     Protocol    Mode");
@@ -257,7 +257,7 @@ namespace DorbeZa
 				}
 
 			}
-			else if (currentBridgeModel.internalRadioType == RADIO_TYPE_900)
+			else if (currentBridgeModel.internalRadioType == RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_900)
 			{
 				configFileStream.WriteLine("      Channel      Network       Frequency      Min         Max      Repeaters");
 				configFileStream.WriteLine("         #            ID            Key        Packet      Packet     Enabled");
@@ -289,7 +289,7 @@ namespace DorbeZa
 
 			// only output the 1st connection config if bridge has an EvDO modem, else output all 3
 			int numToOutput;
-			if (currentBridgeModel.internalModemType == MODEM_TYPE_EVDO_INTERNAL)
+			if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO)
 				numToOutput = 1;
 			else
 				numToOutput = 3;
@@ -299,7 +299,7 @@ namespace DorbeZa
 				configFileStream.WriteLine("                      Dialup Number: " + parametersClassToDoc.connectionConfigs[i].dialUpNumber);
 				configFileStream.WriteLine("                           Username: " + parametersClassToDoc.connectionConfigs[i].username);
 				configFileStream.WriteLine("                           Password: " + parametersClassToDoc.connectionConfigs[i].password);
-				if (currentBridgeModel.internalModemType == MODEM_TYPE_HSPA_INTERNAL)
+				if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA)
 				{
 					configFileStream.WriteLine("                           APN Name: " + parametersClassToDoc.connectionConfigs[i].apnName);
 					configFileStream.WriteLine("                                PIN: " + parametersClassToDoc.connectionConfigs[i].pin.ToString("0000") + "  PIN Enabled: " + pinHelper(parametersClassToDoc.connectionConfigs[i].usePin));
@@ -598,11 +598,11 @@ namespace DorbeZa
 			// update the "fancy" boxes in the status tab
 			switch (e.Update.hasInternalGPS)
 			{
-				case GPS_TYPE_NONE:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_NONE:
 					label_GPSTypeNone.Enabled = true;
 					label_GPSTypeInternal.Enabled = false;
 					break;
-				case GPS_TYPE_INTERNAL:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT:
 					label_GPSTypeNone.Enabled = false;
 					label_GPSTypeInternal.Enabled = true;
 					break;
@@ -614,17 +614,17 @@ namespace DorbeZa
 
 			switch (e.Update.radioType)
 			{
-				case RADIO_TYPE_NONE:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_NONE:
 					label_RadioTypeNone.Enabled = true;
 					label_RadioTypeUHF.Enabled = false;
 					label_RadioType900.Enabled = false;
 					break;
-				case RADIO_TYPE_FREQ_AGILE:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF:
 					label_RadioTypeNone.Enabled = false;
 					label_RadioTypeUHF.Enabled = true;
 					label_RadioType900.Enabled = false;
 					break;
-				case RADIO_TYPE_900:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_900:
 					label_RadioTypeNone.Enabled = false;
 					label_RadioTypeUHF.Enabled = false;
 					label_RadioType900.Enabled = true;
@@ -633,15 +633,15 @@ namespace DorbeZa
 
 			switch (e.Update.modemType)
 			{
-				case MODEM_TYPE_NONE:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_NONE:
 					label_ModemTypeEvDo.Enabled = false;
 					label_modemTypeHSPA.Enabled = false;
 					break;
-				case MODEM_TYPE_HSPA_INTERNAL:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA:
 					label_ModemTypeEvDo.Enabled = false;
 					label_modemTypeHSPA.Enabled = true;
 					break;
-				case MODEM_TYPE_EVDO_INTERNAL:
+				case RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO:
 					label_ModemTypeEvDo.Enabled = true;
 					label_modemTypeHSPA.Enabled = false;
 					break;
@@ -689,7 +689,7 @@ namespace DorbeZa
 			// reflect profile numbers from 0 to 3 to human viewing as 1 to 4
             label_ProfileNumberStatus.Text = (e.Update.currentProfileNumber + 1).ToString();
 
-			if (e.Update.radioType != RADIO_TYPE_NONE)
+			if (e.Update.radioType != RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_NONE)
 			{
 				if (e.Update.radioEnabled == 1)
 				{			

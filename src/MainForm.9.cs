@@ -162,7 +162,7 @@ namespace DorbeZa
                     // currentBridgeModel is dereferenced without a null check. It is cleared when
                     // leaving on-line config mode, so this event is expected only while a model is
                     // set.
-                    if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.MODEM_EVDO) // only enable on EVDO modems, not HSPA
+                    if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO) // only enable on EVDO modems, not HSPA
                     {
                         button_activate.Enabled = true;
                         button_updatePRL.Enabled = true;
@@ -175,7 +175,7 @@ namespace DorbeZa
                     break;
                 case 0x05: // registered, roaming
                     label_actMdmRegistration.Text = "Registered, Roaming";
-                    if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.MODEM_EVDO) // only enable on EVDO modems, not HSPA
+                    if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO) // only enable on EVDO modems, not HSPA
                     {
                         button_activate.Enabled = true;
                         button_updatePRL.Enabled = true;
@@ -188,7 +188,7 @@ namespace DorbeZa
                     break;
             }
             // PRL and ESN are shown only for EVDO modems. MIN is written for every modem type.
-            if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.MODEM_EVDO)
+            if (currentBridgeModel.internalModemType == RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO)
             {
                 label_prlVersion.Text = e.PRL;
                 label_esn.Text = e.ESN;
@@ -300,9 +300,9 @@ namespace DorbeZa
                     toolStripMenuItem_saveConfig.Enabled = true;
 
                     RTKBridgeConfigParameters.BridgeModelInfo model = new RTKBridgeConfigParameters.BridgeModelInfo();
-                    model.internalGPSType = RTKBridgeConfigParameters.GPS_NONE;
-                    model.internalRadioType = RTKBridgeConfigParameters.RADIO_NONE;
-                    model.internalModemType = RTKBridgeConfigParameters.MODEM_EVDO;
+                    model.internalGPSType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_NONE;
+                    model.internalRadioType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_NONE;
+                    model.internalModemType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO;
                     // The model must be assigned before the display and config-layout calls,
                     // because they read currentBridgeModel.
                     currentBridgeModel = model;
@@ -351,9 +351,9 @@ namespace DorbeZa
                     toolStripMenuItem_saveConfig.Enabled = true;
 
                     RTKBridgeConfigParameters.BridgeModelInfo model = new RTKBridgeConfigParameters.BridgeModelInfo();
-                    model.internalGPSType = RTKBridgeConfigParameters.GPS_BOARD;
-                    model.internalRadioType = RTKBridgeConfigParameters.RADIO_NONE;
-                    model.internalModemType = RTKBridgeConfigParameters.MODEM_EVDO;
+                    model.internalGPSType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT;
+                    model.internalRadioType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_NONE;
+                    model.internalModemType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO;
                     currentBridgeModel = model;
 
                     groupBox_bridgeModelInfo.Enabled = true;
@@ -397,9 +397,9 @@ namespace DorbeZa
                     toolStripMenuItem_saveConfig.Enabled = true;
 
                     RTKBridgeConfigParameters.BridgeModelInfo model = new RTKBridgeConfigParameters.BridgeModelInfo();
-                    model.internalGPSType = RTKBridgeConfigParameters.GPS_BOARD;
-                    model.internalRadioType = RTKBridgeConfigParameters.RADIO_900;
-                    model.internalModemType = RTKBridgeConfigParameters.MODEM_EVDO;
+                    model.internalGPSType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT;
+                    model.internalRadioType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_900;
+                    model.internalModemType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO;
                     currentBridgeModel = model;
 
                     groupBox_bridgeModelInfo.Enabled = true;
@@ -443,9 +443,9 @@ namespace DorbeZa
                     toolStripMenuItem_saveConfig.Enabled = true;
 
                     RTKBridgeConfigParameters.BridgeModelInfo model = new RTKBridgeConfigParameters.BridgeModelInfo();
-                    model.internalGPSType = RTKBridgeConfigParameters.GPS_BOARD;
-                    model.internalRadioType = RTKBridgeConfigParameters.RADIO_UHF;
-                    model.internalModemType = RTKBridgeConfigParameters.MODEM_EVDO;
+                    model.internalGPSType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT;
+                    model.internalRadioType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF;
+                    model.internalModemType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_EVDO;
                     currentBridgeModel = model;
 
                     groupBox_bridgeModelInfo.Enabled = true;
@@ -489,9 +489,9 @@ namespace DorbeZa
                     toolStripMenuItem_saveConfig.Enabled = true;
 
                     RTKBridgeConfigParameters.BridgeModelInfo model = new RTKBridgeConfigParameters.BridgeModelInfo();
-                    model.internalGPSType = RTKBridgeConfigParameters.GPS_NONE;
-                    model.internalRadioType = RTKBridgeConfigParameters.RADIO_NONE;
-                    model.internalModemType = RTKBridgeConfigParameters.MODEM_HSPA;
+                    model.internalGPSType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_NONE;
+                    model.internalRadioType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_NONE;
+                    model.internalModemType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA;
                     currentBridgeModel = model;
 
                     groupBox_bridgeModelInfo.Enabled = true;
@@ -535,9 +535,9 @@ namespace DorbeZa
                     toolStripMenuItem_saveConfig.Enabled = true;
 
                     RTKBridgeConfigParameters.BridgeModelInfo model = new RTKBridgeConfigParameters.BridgeModelInfo();
-                    model.internalGPSType = RTKBridgeConfigParameters.GPS_BOARD;
-                    model.internalRadioType = RTKBridgeConfigParameters.RADIO_NONE;
-                    model.internalModemType = RTKBridgeConfigParameters.MODEM_HSPA;
+                    model.internalGPSType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT;
+                    model.internalRadioType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_NONE;
+                    model.internalModemType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA;
                     currentBridgeModel = model;
 
                     groupBox_bridgeModelInfo.Enabled = true;
@@ -581,9 +581,9 @@ namespace DorbeZa
                     toolStripMenuItem_saveConfig.Enabled = true;
 
                     RTKBridgeConfigParameters.BridgeModelInfo model = new RTKBridgeConfigParameters.BridgeModelInfo();
-                    model.internalGPSType = RTKBridgeConfigParameters.GPS_BOARD;
-                    model.internalRadioType = RTKBridgeConfigParameters.RADIO_900;
-                    model.internalModemType = RTKBridgeConfigParameters.MODEM_HSPA;
+                    model.internalGPSType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT;
+                    model.internalRadioType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_900;
+                    model.internalModemType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA;
                     currentBridgeModel = model;
 
                     groupBox_bridgeModelInfo.Enabled = true;
@@ -627,9 +627,9 @@ namespace DorbeZa
                     toolStripMenuItem_saveConfig.Enabled = true;
 
                     RTKBridgeConfigParameters.BridgeModelInfo model = new RTKBridgeConfigParameters.BridgeModelInfo();
-                    model.internalGPSType = RTKBridgeConfigParameters.GPS_BOARD;
-                    model.internalRadioType = RTKBridgeConfigParameters.RADIO_UHF;
-                    model.internalModemType = RTKBridgeConfigParameters.MODEM_HSPA;
+                    model.internalGPSType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_GPS_PRESENT;
+                    model.internalRadioType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_INTERNAL_RADIO_UHF;
+                    model.internalModemType = RTKBridgeConfigParameters.BridgeModelInfo.BRIDGE_MODEM_TYPE_HSPA;
                     currentBridgeModel = model;
 
                     groupBox_bridgeModelInfo.Enabled = true;

@@ -42,6 +42,18 @@ namespace DorbeZa
         private const int OPERATION_MODE_CONFIG = 2;
         private const int OPERATION_MODE_OFFLINECONFIG = 3;
 
+        //Profile connection modes, in the order of the connection mode combo boxes
+        private const int CONNECTION_MODE_RAW = 0;
+        private const int CONNECTION_MODE_NTRIP = 1;
+        private const int CONNECTION_MODE_IBSS = 2;
+        private const int CONNECTION_MODE_NTRIP_2_0 = 3;
+
+        //Profile positioning modes, as populateConfigFromGUI stores them
+        private const int GPS_MODE_DISABLED = 0;
+        private const int GPS_MODE_REALTIME = 1;
+        private const int GPS_MODE_STATIC = 2;
+        private const int GPS_MODE_RAW_PASSTHROUGH = 3;
+
         private int operationMode;
         private bool _debug;
         private bool connected;

@@ -1266,6 +1266,7 @@ namespace DorbeZa
             public const int BRIDGE_INTERNAL_RADIO_900 = 0x2;
             public const int BRIDGE_INTERNAL_RADIO_UHF = 0x1;
 
+            public const int BRIDGE_MODEM_TYPE_NONE = 0x0;
             public const int BRIDGE_MODEM_TYPE_HSPA = 0x1;
             public const int BRIDGE_MODEM_TYPE_EVDO = 0x2;
 
@@ -1303,6 +1304,10 @@ namespace DorbeZa
         }
 
         public const int CONFIG_VERSION=0;
+
+        // Which modem operation the activation countdown is timing.
+        public const int MODEM_ACTIVATION = 0;
+        public const int MODEM_PRL_UPDATE = 1;
         public BridgeModelInfo modelInfo = new BridgeModelInfo();
         public Profile[] profiles = new Profile[4];
         public int activeProfile;
