@@ -134,6 +134,8 @@ namespace DorbeZa
                                             {
                                                 System.Console.WriteLine("Encountered an invalid statusObject");
                                             }
+                                            statusString.Length = 0;
+                                            currMode = PARSE_MODE_SEARCH;   // looking for the next start
                                         }
                                     }
                                     else if (statusString.ToString().Contains("$GPGGA,")) {

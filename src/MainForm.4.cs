@@ -879,10 +879,16 @@ public partial class MainForm : Form
 
                         button_configMode.Text = "Config Mode";
                     }
+                    else
+                    {
+                        // Declined: the bridge stays connected in config mode.
+                        connected = true;
+                        return;
+                    }
                 }
 
-            // This block runs for every disconnect request, whatever the mode. It hides the
-            // progress bar and sets the menus back to the idle set.
+            // This block runs for every disconnect that goes ahead, whatever the mode. It hides
+            // the progress bar and sets the menus back to the idle set.
             toolStripProgressBar1.Visible = false;
             toolStripProgressBar1.Style = ProgressBarStyle.Blocks;
             toolStripStatusLabel_mode.BorderSides = ToolStripStatusLabelBorderSides.Left;

@@ -100,6 +100,11 @@ namespace DorbeZa
 						}
 						if (okToLoad)
 						{
+							// if no mode was set yet, a config opened from disk puts us in document-only mode
+							if (operationMode == OPERATION_MODE_OFFLINE)
+							{								
+								operationMode = OPERATION_MODE_OFFLINECONFIG; 
+							}
 #region Change config; button enable; etc on load
 							button_defaults.Enabled = true;
 							toolStripMenuItem_saveConfig.Enabled = true;
@@ -112,12 +117,6 @@ namespace DorbeZa
 							
 							// Load the saved parameters from disk
 							populateGUIFromConfig(loadedParameters);
-
-							// if no mode was set yet, a config opened from disk puts us in document-only mode
-							if (operationMode == OPERATION_MODE_OFFLINE)
-							{								
-								operationMode = OPERATION_MODE_OFFLINECONFIG; 
-							}
 						}
 					}
 				}
