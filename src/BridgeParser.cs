@@ -154,6 +154,12 @@ namespace DorbeZa
                                         statusString.Length = 0;
                                         currMode = PARSE_MODE_SEARCH;   // looking for the next start
                                     }
+                                    else
+                                    {
+                                        // any other sentence is dropped in the same way
+                                        statusString.Length = 0;
+                                        currMode = PARSE_MODE_SEARCH;   // looking for the next start
+                                    }
                                 }
                                 else
                                 {
@@ -193,9 +199,21 @@ namespace DorbeZa
                 }
 				catch (Exception ex)
 				{
-					// Errors are swallowed so that one bad read does not end the loop. A
+					// An error drops the sentence in hand, so the next one starts clean. A port
+					// that has closed or failed is reported once and ends the loop, which would
+					// otherwise spin on the same error; any other error does not end the loop. A
 					// ThreadAbortException from shutdown() is re-raised by the runtime when this
 					// block ends, so it still stops the thread.
+					statusString.Length = 0;
+					currMode = PARSE_MODE_SEARCH;
+					if (ex is System.IO.IOException || !_serialPort1.IsOpen)
+					{
+						_running = false;
+						if (serialPortErrorEvent != null)
+						{
+							serialPortErrorEvent(this, EventArgs.Empty);
+						}
+					}
 					if (_debug)
                     {
                         System.Console.WriteLine("Got an exception in the BridgeParser.Parse trying to read char from serial port");

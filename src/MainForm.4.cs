@@ -630,9 +630,10 @@ public partial class MainForm : Form
     /************/
     private void updateModemSignalImage(int signal)
     {
-        // 0 and -1 both mean no reading and show zero bars. Readings in the bands below give 1 to
-        // 4 bars: -105 gives 1, -90 gives 2, -75 gives 3, and -70 or above gives 4.
-        if ((signal == 0) || (signal == (-1)))
+        // 0 and -1 both mean no reading and, like a reading below -110, show zero bars. Readings in
+        // the bands below give 1 to 4 bars: -105 gives 1, -90 gives 2, -75 gives 3, and -70 or
+        // above gives 4.
+        if ((signal == 0) || (signal == (-1)) || (signal < (-110)))
         {
             pictureBox_signal0.Visible = true;
             pictureBox_signal1.Visible = false;
@@ -679,7 +680,7 @@ public partial class MainForm : Form
     {
         // Uses the same bands as updateModemSignalImage, but drives the bar images on the
         // activation page.
-        if ((signal == 0) || (signal == (-1)))
+        if ((signal == 0) || (signal == (-1)) || (signal < (-110)))
         {
             pictureBox_activateSignal0.Visible = true;
             pictureBox_activateSignal1.Visible = false;
@@ -757,13 +758,13 @@ public partial class MainForm : Form
                 // name cannot be changed while it is open.
                 if (serialPort1.IsOpen) serialPort1.Close();
 
-                // SelectedItem is null when no port is chosen, and ToString then throws before the
-                // try block is reached.
-                serialPort1.PortName = comboBox_comPort.SelectedItem.ToString();
-                serialPort1.BaudRate = 19200;
-
                 try
                 {
+                    // SelectedItem is null when no port is chosen, and ToString then throws, which
+                    // is reported as a port that could not be opened.
+                    serialPort1.PortName = comboBox_comPort.SelectedItem.ToString();
+                    serialPort1.BaudRate = 19200;
+
                     // Open throws if the port is missing or in use. Everything after it runs only
                     // once the port is really open.
                     serialPort1.Open();
@@ -1014,6 +1015,7 @@ public partial class MainForm : Form
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
+        sfd.Dispose();
     }
 }
 }

@@ -293,11 +293,8 @@ namespace DorbeZa
                     label_serverPortProfile4.Enabled = true;
                     textBox_serverPortProfile4.Enabled = true;
                     checkBox_authenticateProfile4.Enabled = true;
-                    if (checkBox_authenticateProfile4.Checked == false)
-                    {
-                        textBox_usernameProfile4.Enabled = false;
-                        textBox_passwordProfile4.Enabled = false;
-                    }
+                    textBox_usernameProfile4.Enabled = checkBox_authenticateProfile4.Checked;
+                    textBox_passwordProfile4.Enabled = checkBox_authenticateProfile4.Checked;
                     checkBox_useOtherOrgProfile4.Enabled = false;
                     checkBox_useOtherOrgProfile4.Visible = false;
                     label_deviceIDProfile4.Visible = false;
@@ -313,11 +310,8 @@ namespace DorbeZa
                     label_serverPortProfile4.Enabled = true;
                     textBox_serverPortProfile4.Enabled = true;
                     checkBox_authenticateProfile4.Enabled = true;
-                    if (checkBox_authenticateProfile4.Checked == false)
-                    {
-                        textBox_usernameProfile4.Enabled = false;
-                        textBox_passwordProfile4.Enabled = false;
-                    }
+                    textBox_usernameProfile4.Enabled = checkBox_authenticateProfile4.Checked;
+                    textBox_passwordProfile4.Enabled = checkBox_authenticateProfile4.Checked;
                     checkBox_useOtherOrgProfile4.Enabled = false;
                     checkBox_useOtherOrgProfile4.Visible = false;
                     label_deviceIDProfile4.Visible = false;
@@ -369,11 +363,8 @@ namespace DorbeZa
                     label_serverPortProfile3.Enabled = true;
                     textBox_serverPortProfile3.Enabled = true;
                     checkBox_authenticateProfile3.Enabled = true;
-                    if (checkBox_authenticateProfile3.Checked == false)
-                    {
-                        textBox_usernameProfile3.Enabled = false;
-                        textBox_passwordProfile3.Enabled = false;
-                    }
+                    textBox_usernameProfile3.Enabled = checkBox_authenticateProfile3.Checked;
+                    textBox_passwordProfile3.Enabled = checkBox_authenticateProfile3.Checked;
                     checkBox_useOtherOrgProfile3.Enabled = false;
                     checkBox_useOtherOrgProfile3.Visible = false;
                     label_deviceIDProfile3.Visible = false;
@@ -389,11 +380,8 @@ namespace DorbeZa
                     label_serverPortProfile3.Enabled = true;
                     textBox_serverPortProfile3.Enabled = true;
                     checkBox_authenticateProfile3.Enabled = true;
-                    if (checkBox_authenticateProfile3.Checked == false)
-                    {
-                        textBox_usernameProfile3.Enabled = false;
-                        textBox_passwordProfile3.Enabled = false;
-                    }
+                    textBox_usernameProfile3.Enabled = checkBox_authenticateProfile3.Checked;
+                    textBox_passwordProfile3.Enabled = checkBox_authenticateProfile3.Checked;
                     checkBox_useOtherOrgProfile3.Enabled = false;
                     checkBox_useOtherOrgProfile3.Visible = false;
                     label_deviceIDProfile3.Visible = false;
@@ -444,11 +432,8 @@ namespace DorbeZa
                     label_serverPortProfile2.Enabled = true;
                     textBox_serverPortProfile2.Enabled = true;
                     checkBox_authenticateProfile2.Enabled = true;
-                    if (checkBox_authenticateProfile2.Checked == false)
-                    {
-                        textBox_usernameProfile2.Enabled = false;
-                        textBox_passwordProfile2.Enabled = false;
-                    }
+                    textBox_usernameProfile2.Enabled = checkBox_authenticateProfile2.Checked;
+                    textBox_passwordProfile2.Enabled = checkBox_authenticateProfile2.Checked;
                     checkBox_useOtherOrgProfile2.Enabled = false;
                     checkBox_useOtherOrgProfile2.Visible = false;
                     label_deviceIDProfile2.Visible = false;
@@ -464,11 +449,8 @@ namespace DorbeZa
                     label_serverPortProfile2.Enabled = true;
                     textBox_serverPortProfile2.Enabled = true;
                     checkBox_authenticateProfile2.Enabled = true;
-                    if (checkBox_authenticateProfile2.Checked == false)
-                    {
-                        textBox_usernameProfile2.Enabled = false;
-                        textBox_passwordProfile2.Enabled = false;
-                    }
+                    textBox_usernameProfile2.Enabled = checkBox_authenticateProfile2.Checked;
+                    textBox_passwordProfile2.Enabled = checkBox_authenticateProfile2.Checked;
                     checkBox_useOtherOrgProfile2.Enabled = false;
                     checkBox_useOtherOrgProfile2.Visible = false;
                     label_deviceIDProfile2.Visible = false;
@@ -522,14 +504,10 @@ namespace DorbeZa
                     label_serverPortProfile1.Enabled = true;
                     textBox_serverPortProfile1.Enabled = true;
                     checkBox_authenticateProfile1.Enabled = true;
-                    // This only disables the credential boxes. When authentication is checked,
-                    // they keep whatever state they had before, so leaving mode 2 can leave the
-                    // username enabled or disabled according to the other-org box.
-                    if (checkBox_authenticateProfile1.Checked == false)
-                    {
-                        textBox_usernameProfile1.Enabled = false;
-                        textBox_passwordProfile1.Enabled = false;
-                    }
+                    // The credential boxes follow the authenticate checkbox, as they did before
+                    // mode 2 set the username by the other-org box.
+                    textBox_usernameProfile1.Enabled = checkBox_authenticateProfile1.Checked;
+                    textBox_passwordProfile1.Enabled = checkBox_authenticateProfile1.Checked;
                     // The other-org option and device ID belong only to mode 2, so they are hidden
                     // here and shown again when index 2 is picked.
                     checkBox_useOtherOrgProfile1.Enabled = false;
@@ -547,11 +525,8 @@ namespace DorbeZa
                     label_serverPortProfile1.Enabled = true;
                     textBox_serverPortProfile1.Enabled = true;
                     checkBox_authenticateProfile1.Enabled = true;
-                    if (checkBox_authenticateProfile1.Checked == false)
-                    {
-                        textBox_usernameProfile1.Enabled = false;
-                        textBox_passwordProfile1.Enabled = false;
-                    }
+                    textBox_usernameProfile1.Enabled = checkBox_authenticateProfile1.Checked;
+                    textBox_passwordProfile1.Enabled = checkBox_authenticateProfile1.Checked;
                     checkBox_useOtherOrgProfile1.Enabled = false;
                     checkBox_useOtherOrgProfile1.Visible = false;
                     label_deviceIDProfile1.Visible = false;

@@ -63,10 +63,13 @@ namespace DorbeZa
 				try
 				{
 					RTKBridgeConfigParameters loadedParameters = new RTKBridgeConfigParameters();
-					Stream fileStream = File.Open(fileAndPath, FileMode.Open);
-					IFormatter binFormatter = new BinaryFormatter();
-					loadedParameters = (RTKBridgeConfigParameters)binFormatter.Deserialize(fileStream);
-					fileStream.Close();
+					using (Stream fileStream = File.Open(fileAndPath, FileMode.Open))
+					{
+						IFormatter binFormatter = new BinaryFormatter();
+						// The file may name only the config classes; any other type is refused.
+						binFormatter.Binder = new ConfigFileBinder();
+						loadedParameters = (RTKBridgeConfigParameters)binFormatter.Deserialize(fileStream);
+					}
 
 					// HERE, we need to check if the loaded config matches the current bridge model.
 					// if not, "Abandon" the Load with a messagebox
@@ -930,5 +933,22 @@ namespace DorbeZa
 
 		#endregion
 
+		/// <summary>
+		/// Binds only RTKBridgeConfigParameters and the classes nested in it, the types a saved
+		/// config holds. Any other type named in a file makes the load fail as a corrupt file.
+		/// </summary>
+		private sealed class ConfigFileBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type configType = typeof(RTKBridgeConfigParameters);
+				Type type = configType.Assembly.GetType(typeName);
+				if (type != null && (type == configType || type.DeclaringType == configType))
+				{
+					return type;
+				}
+				throw new SerializationException("Not a config type: " + typeName);
+			}
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Runtime.Serialization;
 using System.Text;
 
@@ -303,7 +304,7 @@ namespace DorbeZa
 
                 try
                 {
-                    profiles[i].latitude = Convert.ToDouble(tmpString);
+                    profiles[i].latitude = Convert.ToDouble(tmpString, CultureInfo.InvariantCulture);
                 }
                 catch (Exception)
                 {
@@ -332,7 +333,7 @@ namespace DorbeZa
 
                 try
                 {
-                    profiles[i].longitude = Convert.ToDouble(tmpString);
+                    profiles[i].longitude = Convert.ToDouble(tmpString, CultureInfo.InvariantCulture);
                 }
                 catch (Exception)
                 {
@@ -788,12 +789,12 @@ namespace DorbeZa
                     configString.Append(addEscChars(profiles[i].password) + ",");
                     configString.Append(profiles[i].positioningMode.ToString() + ",");
 
-                    /* need to add leading zeros */
-                    String tmp = profiles[i].latitude.ToString("00.0000");
+                    /* need to add leading zeros; the device reads a '.' decimal point */
+                    String tmp = profiles[i].latitude.ToString("00.0000", CultureInfo.InvariantCulture);
                     configString.Append(tmp + ",");
 
                     /* longitude params 000.0000 */
-                    tmp = profiles[i].longitude.ToString("000.0000");
+                    tmp = profiles[i].longitude.ToString("000.0000", CultureInfo.InvariantCulture);
                     configString.Append(tmp + ",");
                     configString.Append(profiles[i].latitudeHem + ",");
                     configString.Append(profiles[i].longitudeHem + ",");
@@ -810,12 +811,12 @@ namespace DorbeZa
                 {
                     for (j = 0; j < 8; j++)
                     {
-                        // "f5" always gives five decimals, so the fractional part is the five
-                        // characters after the decimal point. Substring(0,3) assumes exactly three
-                        // integer digits: 450.125 gives "450" and "12500". A frequency below 100
-                        // or at 1000 and above would split at the wrong place.
-                        configString.Append(channels[j].frequency.ToString("f5").Substring(0, 3) + ",");
-                        configString.Append(channels[j].frequency.ToString("f5").Substring(4, 5) + ",");
+                        // "000.00000" always gives three integer digits and five decimals, so the
+                        // parts are the three characters before the decimal point and the five
+                        // after: 450.125 gives "450" and "12500", and 0 gives "000" and "00000".
+                        // A frequency at 1000 and above would split at the wrong place.
+                        configString.Append(channels[j].frequency.ToString("000.00000", CultureInfo.InvariantCulture).Substring(0, 3) + ",");
+                        configString.Append(channels[j].frequency.ToString("000.00000", CultureInfo.InvariantCulture).Substring(4, 5) + ",");
                         configString.Append(channels[j].channelWidth.ToString() + ",");
                         configString.Append(channels[j].power.ToString() + ",");
                         configString.Append(channels[j].protocol.ToString() + ",");

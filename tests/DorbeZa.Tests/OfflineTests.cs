@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Xunit;
 
@@ -121,6 +122,14 @@ namespace DorbeZa.Tests
                 Assert.StartsWith("Error Loading Configuration", ui.LastDialog);
                 Assert.Equal("MODE: Idle", ui.Text("toolStripStatusLabel_mode"));
                 Assert.False(ui.Get<TabControl>("tabControl1").Enabled);
+
+                // a file that holds another type is refused before that type is made
+                using (Stream stream = File.Create(file))
+                {
+                    new BinaryFormatter().Serialize(stream, new Version(1, 2));
+                }
+                ui.Click("toolStripMenuItem_loadConfig");
+                Assert.Contains("Possibly Corrupt", ui.LastDialog);
             }
         }
 
@@ -204,8 +213,10 @@ namespace DorbeZa.Tests
                 Assert.Equal("NorlavikRTKBridge-xxxxxx", ui.Text("label_deviceIDProfile1"));
                 ui.Get<CheckBox>("checkBox_useOtherOrgProfile1").Checked = true;
                 Assert.True(ui.Get<TextBox>("textBox_usernameProfile1").Enabled);
+                ui.Get<CheckBox>("checkBox_useOtherOrgProfile1").Checked = false;
                 ui.Get<ComboBox>("comboBox_connectionModeProfile1").SelectedIndex = 0;
                 Assert.Equal("Server Hostname:", ui.Text("label_hostnameProfile1"));
+                Assert.True(ui.Get<TextBox>("textBox_usernameProfile1").Enabled);
                 Assert.False(ui.Get<TextBox>("textBox_mountpointProfile1").Enabled);
                 Assert.True(ui.Get<TextBox>("textBox_serverPortProfile1").Enabled);
 

@@ -60,6 +60,11 @@ namespace DorbeZa.Tests
                 Assert.Contains("Selected port could not be opened.", ui.LastDialog);
                 Assert.Equal("Connect", ui.Text("button_connect"));
                 Assert.Equal("MODE: Idle", ui.Text("toolStripStatusLabel_mode"));
+
+                ui.Dialogs.Clear();
+                ui.Get<ComboBox>("comboBox_comPort").SelectedIndex = -1;
+                ui.Click("button_connect");
+                Assert.Contains("Selected port could not be opened.", ui.LastDialog);
             }
         }
 
@@ -104,6 +109,7 @@ namespace DorbeZa.Tests
                 ui.Click("button_connect");
                 Assert.Contains("Really disconnect?", ui.LastDialog);
                 Assert.Equal("MODE: Online Config", ui.Text("toolStripStatusLabel_mode"));
+                Assert.False(ui.Get<ToolStripMenuItem>("toolStripMenuItem_newConfig").Enabled);
 
                 ui.Accept = true;
                 ui.Click("button_connect");

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Globalization;
 using System.IO.Ports;
 using System.Text;
 using BridgeDeviceStub;
@@ -92,6 +93,7 @@ namespace DorbeZa.Tests
                 BlockingCollection<EventArgs> events = new BlockingCollection<EventArgs>();
                 parser.statusUpdateEvent += (s, e) => events.Add(e);
                 parser.ggaStringEvent += (s, e) => events.Add(e);
+                parser.serialPortErrorEvent += (s, e) => events.Add(e);
                 parser.start();
                 try
                 {
@@ -100,7 +102,8 @@ namespace DorbeZa.Tests
                     string tooFewFields = Sentence(string.Format(stat, 43).Replace(",0,0", ",0"));
                     string notANumber = Sentence(string.Format(stat, 44).Replace(",-90,", ",x,"));
                     string gga = "$GPGGA,120000.00,4000.0000,N,10500.0000,W,1,08,0.9,1600.0,M,-20.0,M,,";
-                    bridge.Write("noise" + notANumber + badChecksum + tooFewFields + Sentence(string.Format(stat, 42)) + Sentence(gga));
+                    string otherSentence = Sentence("$GPRMC,120000.00,A");
+                    bridge.Write("noise" + notANumber + badChecksum + tooFewFields + otherSentence + Sentence(string.Format(stat, 42)) + Sentence(gga));
 
                     BridgeLiveStatus status = Next<StatusUpdateEventArgs>(events).Update;
                     Assert.Equal("42", status.serialNumber);
@@ -112,6 +115,10 @@ namespace DorbeZa.Tests
                     Assert.Equal(7, status.statCount);
                     Assert.Equal(Sentence(gga).TrimEnd(), Next<NewGGAStringEventArgs>(events).GGAString);
                     Assert.Equal(0, events.Count);
+
+                    // the port going away is reported
+                    port.Close();
+                    Next<EventArgs>(events);
                 }
                 finally
                 {
@@ -125,10 +132,22 @@ namespace DorbeZa.Tests
         {
             string payload = BridgeDevice.FromModelName("evdo-uhf-gps").Config;
             RTKBridgeConfigParameters config = new RTKBridgeConfigParameters();
-            Assert.True(config.parseConfigPayload(Encoding.ASCII.GetBytes(payload)));
-            Assert.Equal(payload, config.getConfigPayload());
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                // the payload keeps its '.' decimal point where the user's locale has a comma
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                Assert.True(config.parseConfigPayload(Encoding.ASCII.GetBytes(payload)));
+                Assert.Equal(payload, config.getConfigPayload());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
             Assert.Equal(464.55, config.channels[7].frequency, 5);
             Assert.Equal('W', config.profiles[3].longitudeHem);
+            config.channels[6].frequency = 0;
+            Assert.Contains(",000,00000,", config.getConfigPayload());
 
             config.profiles[1].mountPoint = "a,b%c";
             RTKBridgeConfigParameters again = new RTKBridgeConfigParameters();
