@@ -504,8 +504,8 @@ namespace DorbeZa
                     label_serverPortProfile1.Enabled = true;
                     textBox_serverPortProfile1.Enabled = true;
                     checkBox_authenticateProfile1.Enabled = true;
-                    // The credential boxes follow the authenticate checkbox, as they did before
-                    // mode 2 set the username by the other-org box.
+                    // The credential boxes follow the authenticate checkbox again, whatever state
+                    // mode 2's other-org box left the username in.
                     textBox_usernameProfile1.Enabled = checkBox_authenticateProfile1.Checked;
                     textBox_passwordProfile1.Enabled = checkBox_authenticateProfile1.Checked;
                     // The other-org option and device ID belong only to mode 2, so they are hidden
